@@ -1056,7 +1056,7 @@ namespace FreeWedge
                         string message = "";
                         if (language)
                         {
-                            message = currentLanguage.ComportFound;
+                            message = currentLanguage.ComportNotFound;
                         }
                         else
                         {

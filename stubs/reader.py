@@ -102,6 +102,9 @@ class Reader:
                 self.send(frame([body[1], body[0]], bytes([COMMAND_VERSION]) + self.args.name.encode()))
 
     def answer_ascii(self):
+        # A query repeated within one chunk, sent again while the reader was still busy, is
+        # answered once.
+        answered = set()
         while b"\r" in self.pending:
             line, self.pending = self.pending.split(b"\r", 1)
             # Bytes that are no text (a network frame, Ctrl-Z) end whatever came before them.
@@ -111,9 +114,13 @@ class Reader:
                 self.parameters = command
                 self.report("parameters " + command)
                 self.send(b"OK\r")
+            elif command[-1:] in answered:
+                continue
             elif command.endswith("V"):
+                answered.add("V")
                 self.send(self.args.name.encode() + b"\r")
             elif command.endswith("C") and "VL57" in self.args.name:
+                answered.add("C")
                 self.send(self.parameters.encode() + b"\r")
 
     def tag_read(self, line):

@@ -118,6 +118,22 @@ namespace FreeWedge.Tests
             Pump(50);
         }
 
+        /// <summary>
+        /// The button that the ribbon shows for one of its items.
+        /// </summary>
+        public static Button RibbonButton(Control control, string text)
+        {
+            foreach (Control child in control.Controls)
+            {
+                Button button = child as Button ?? RibbonButton(child, text);
+                if (button != null && button.Text == text)
+                {
+                    return button;
+                }
+            }
+            return null;
+        }
+
         public static void MouseClick(Control control)
         {
             typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
