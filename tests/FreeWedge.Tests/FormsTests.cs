@@ -13,7 +13,7 @@ using Xunit;
 namespace FreeWedge.Tests
 {
     /// <summary>
-    /// Settings, the on-screen keyboard, the tray, the logo and the Spanish interface.
+    /// Settings, the on-screen keyboard, the tray and the Spanish interface.
     /// </summary>
     public class FormsTests
     {

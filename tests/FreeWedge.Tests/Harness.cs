@@ -142,6 +142,15 @@ namespace FreeWedge.Tests
         }
 
         /// <summary>
+        /// The bytes that a hex string spells, spaces ignored.
+        /// </summary>
+        public static byte[] Bytes(string hex)
+        {
+            hex = hex.Replace(" ", "");
+            return Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
+        }
+
+        /// <summary>
         /// The value that settings.ini holds for a setting.
         /// </summary>
         public static string Saved(string column)
@@ -264,7 +273,7 @@ namespace FreeWedge.Tests
             get
             {
                 string hex = string.Concat(Lines.Where(line => line.StartsWith("received ")).Select(line => line.Substring(9)));
-                return new string(Enumerable.Range(0, hex.Length / 2).Select(i => (char)Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray());
+                return new string(Harness.Bytes(hex).Select(value => (char)value).ToArray());
             }
         }
 

@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Runtime.Serialization;
 using System.Text;
 using Xunit;
@@ -17,12 +16,6 @@ namespace FreeWedge.Tests
             return device;
         }
 
-        private static byte[] Bytes(string hex)
-        {
-            hex = hex.Replace(" ", "");
-            return Enumerable.Range(0, hex.Length / 2).Select(i => System.Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
-        }
-
         [Theory]
         [InlineData("10 02 01 FF 20 0A 10 10 0B 0C 0D 10 03 00", "0A100B0C0D")]
         [InlineData("10 02 01 FF 20 0A 0B 0C 0D 10 10 10 03 00", "0A0B0C0D10")]
@@ -30,7 +23,7 @@ namespace FreeWedge.Tests
         [InlineData("55 10 02 01 FF 20 0A 0B 0C 0D 0E 10 03 00 77", "0A0B0C0D0E")]
         public void NetworkFramesUndoDleDoublingAndEndAtTheRealDleEtx(string frame, string id)
         {
-            Scan scan = new Scan(Bytes(frame), Scan.Protocols.Network, null);
+            Scan scan = new Scan(Harness.Bytes(frame), Scan.Protocols.Network, null);
             Assert.Equal(id, scan.Data);
             Assert.Equal(32, scan.Command);
         }
@@ -38,7 +31,7 @@ namespace FreeWedge.Tests
         [Fact]
         public void NetworkFrameKeepsWhatFollowsItsCheckByte()
         {
-            Scan scan = new Scan(Bytes("10 02 01 FF 20 0A 0B 0C 0D 0E 10 03 00 10 02"), Scan.Protocols.Network, null);
+            Scan scan = new Scan(Harness.Bytes("10 02 01 FF 20 0A 0B 0C 0D 0E 10 03 00 10 02"), Scan.Protocols.Network, null);
             Assert.Equal(new byte[] { 0x10, 0x02 }, scan.DataFromOtherBuffer);
         }
 
@@ -48,7 +41,7 @@ namespace FreeWedge.Tests
         [InlineData("10 02 10 03")]
         public void FrameWithoutStartOrEndIsRejected(string frame)
         {
-            Assert.Throws<Scan.NoStartOrEndException>(() => new Scan(Bytes(frame), Scan.Protocols.Network, null));
+            Assert.Throws<Scan.NoStartOrEndException>(() => new Scan(Harness.Bytes(frame), Scan.Protocols.Network, null));
         }
 
         [Theory]
