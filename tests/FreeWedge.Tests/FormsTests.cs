@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -59,6 +60,22 @@ namespace FreeWedge.Tests
                 new[] { "btnKeyboardInterfix2", "formKeyboardInterfix2", "txtInterfix2", "Interfix2" },
                 new[] { "btnKeyboardSuffix", "formKeyboardSuffix", "txtSuffix", "Suffix" },
             };
+            using (Process manager = Harness.WindowManager())
+            {
+                FormKeyboard keyboard = Harness.Get<FormKeyboard>(form, "formKeyboardPrefix");
+                try
+                {
+                    // The window manager holds the keyboard to its MaximumSize: Done and the last key must lie inside it.
+                    Harness.Click(form, "btnKeyboardPrefix");
+                    Rectangle client = keyboard.RectangleToScreen(keyboard.ClientRectangle);
+                    Assert.All(new[] { "btnSave", "btnUS" }, name => Assert.True(client.Contains(Harness.Get<Control>(keyboard, name).RectangleToScreen(Harness.Get<Control>(keyboard, name).ClientRectangle)), name));
+                }
+                finally
+                {
+                    keyboard.Close();
+                    manager.Kill();
+                }
+            }
             foreach (string[] names in keyboards)
             {
                 FormKeyboard keyboard = Harness.Get<FormKeyboard>(form, names[1]);
@@ -89,13 +106,8 @@ namespace FreeWedge.Tests
         public void MinimizeHidesToTheTrayAndTheIconBringsItBack()
         {
             Harness.Clean();
-            // A window is minimized by the window manager, so one runs for this test.
-            ProcessStartInfo start = new ProcessStartInfo("openbox");
-            start.UseShellExecute = false;
-            start.RedirectStandardError = true;
-            using (Process manager = Process.Start(start))
+            using (Process manager = Harness.WindowManager())
             {
-                Harness.Pump(1000);
                 FormMain form = Harness.Start();
                 NotifyIcon icon = Harness.Get<NotifyIcon>(form, "notifyIcon");
                 MethodInfo click = typeof(NotifyIcon).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);

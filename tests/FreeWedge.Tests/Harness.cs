@@ -79,6 +79,19 @@ namespace FreeWedge.Tests
             Pump(50);
         }
 
+        /// <summary>
+        /// Starts a window manager: only one minimizes a window or holds it to its MaximumSize.
+        /// </summary>
+        public static Process WindowManager()
+        {
+            ProcessStartInfo start = new ProcessStartInfo("openbox");
+            start.UseShellExecute = false;
+            start.RedirectStandardError = true;
+            Process manager = Process.Start(start);
+            Pump(1000);
+            return manager;
+        }
+
         public static void Pump(int milliseconds)
         {
             Stopwatch watch = Stopwatch.StartNew();

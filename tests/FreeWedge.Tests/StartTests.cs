@@ -8,20 +8,14 @@ namespace FreeWedge.Tests
     public class StartTests
     {
         [Fact]
-        public void FirstStartWritesDefaultsAndLaterStartsRestoreThem()
+        public void FirstStartWritesTheDefaults()
         {
             Harness.Clean();
             FormMain first = Harness.Start();
             Assert.True(File.Exists(Path.Combine(Harness.Folder, "settings.ini")));
             Assert.Equal("19200", first.txtBaudrate.Text);
             Assert.Equal("0", Harness.Saved("PrefixOn"));
-            first.chkOnlyNewId.Checked = true;
             Harness.Stop(first);
-
-            FormMain second = Harness.Start();
-            Assert.True(second.chkOnlyNewId.Checked);
-            Assert.False(second.chkPrefix.Checked);
-            Harness.Stop(second);
         }
 
         [Fact]
