@@ -52,7 +52,6 @@ namespace FreeWedge.Tests
         public void KeyboardComposesAndDoneOrCloseCopiesIntoTheMainForm()
         {
             Harness.Clean();
-            FormMain form = Harness.Start();
             string[][] keyboards =
             {
                 new[] { "btnKeyboardPrefix", "formKeyboardPrefix", "txtPrefix", "Prefix" },
@@ -62,44 +61,42 @@ namespace FreeWedge.Tests
             };
             using (Process manager = Harness.WindowManager())
             {
-                FormKeyboard keyboard = Harness.Get<FormKeyboard>(form, "formKeyboardPrefix");
+                FormMain form = Harness.Start();
                 try
                 {
-                    // The window manager holds the keyboard to its MaximumSize: Done and the last key must lie inside it.
-                    Harness.Click(form, "btnKeyboardPrefix");
-                    Rectangle client = keyboard.RectangleToScreen(keyboard.ClientRectangle);
-                    Assert.All(new[] { "btnSave", "btnUS" }, name => Assert.True(client.Contains(Harness.Get<Control>(keyboard, name).RectangleToScreen(Harness.Get<Control>(keyboard, name).ClientRectangle)), name));
+                    foreach (string[] names in keyboards)
+                    {
+                        FormKeyboard keyboard = Harness.Get<FormKeyboard>(form, names[1]);
+                        Harness.Click(form, names[0]);
+                        Assert.True(keyboard.Visible);
+                        // The window manager holds the keyboard to its MaximumSize: Done and the last key must lie inside it.
+                        Rectangle client = keyboard.RectangleToScreen(keyboard.ClientRectangle);
+                        Assert.All(new[] { "btnSave", "btnUS" }, name => Assert.True(client.Contains(Harness.Get<Control>(keyboard, name).RectangleToScreen(Harness.Get<Control>(keyboard, name).ClientRectangle)), name));
+                        Harness.Click(keyboard, "btnF5");
+                        Harness.Click(keyboard, "btnCR");
+                        Harness.Click(keyboard, "btnEnter");
+                        Harness.Click(keyboard, "btnSave");
+                        Assert.False(keyboard.Visible);
+                        Assert.Equal("{F5}<CR>{ENTER}", Harness.Get<TextBox>(form, names[2]).Text);
+                        Assert.Equal("{F5}<CR>{ENTER}", Harness.Saved(names[3]));
+
+                        Harness.Click(form, names[0]);
+                        Harness.Click(keyboard, "btnTAB2");
+                        keyboard.Close();
+                        Harness.Pump(50);
+                        Assert.False(keyboard.IsDisposed || keyboard.Visible);
+                        Assert.Equal("{F5}<CR>{ENTER}{TAB}", Harness.Get<TextBox>(form, names[2]).Text);
+                        Harness.Click(form, names[0]);
+                        Assert.True(keyboard.Visible);
+                        keyboard.Close();
+                    }
                 }
                 finally
                 {
-                    keyboard.Close();
+                    Harness.Stop(form);
                     manager.Kill();
                 }
             }
-            foreach (string[] names in keyboards)
-            {
-                FormKeyboard keyboard = Harness.Get<FormKeyboard>(form, names[1]);
-                Harness.Click(form, names[0]);
-                Assert.True(keyboard.Visible);
-                Harness.Click(keyboard, "btnF5");
-                Harness.Click(keyboard, "btnCR");
-                Harness.Click(keyboard, "btnEnter");
-                Harness.Click(keyboard, "btnSave");
-                Assert.False(keyboard.Visible);
-                Assert.Equal("{F5}<CR>{ENTER}", Harness.Get<TextBox>(form, names[2]).Text);
-                Assert.Equal("{F5}<CR>{ENTER}", Harness.Saved(names[3]));
-
-                Harness.Click(form, names[0]);
-                Harness.Click(keyboard, "btnTAB2");
-                keyboard.Close();
-                Harness.Pump(50);
-                Assert.False(keyboard.IsDisposed || keyboard.Visible);
-                Assert.Equal("{F5}<CR>{ENTER}{TAB}", Harness.Get<TextBox>(form, names[2]).Text);
-                Harness.Click(form, names[0]);
-                Assert.True(keyboard.Visible);
-                keyboard.Close();
-            }
-            Harness.Stop(form);
         }
 
         [Fact]
