@@ -93,6 +93,9 @@ namespace FreeWedge.Tests
                 }
                 finally
                 {
+                    // The keyboards outlive the main form. Left behind after the window manager
+                    // had focused them, they crashed the Mono test host in a later read test.
+                    Array.ForEach(keyboards, names => Harness.Get<FormKeyboard>(form, names[1]).Dispose());
                     Harness.Stop(form);
                     manager.Kill();
                 }
