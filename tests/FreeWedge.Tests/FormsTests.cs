@@ -71,7 +71,7 @@ namespace FreeWedge.Tests
                         Assert.True(keyboard.Visible);
                         // The window manager holds the keyboard to its MaximumSize: Done and the last key must lie inside it.
                         Rectangle client = keyboard.RectangleToScreen(keyboard.ClientRectangle);
-                        Assert.All(new[] { "btnSave", "btnUS" }, name => Assert.True(client.Contains(Harness.Get<Control>(keyboard, name).RectangleToScreen(Harness.Get<Control>(keyboard, name).ClientRectangle)), name));
+                        Assert.All(new[] { "btnSave", "btnUS" }.Select(name => Harness.Get<Control>(keyboard, name)), key => Assert.True(client.Contains(key.RectangleToScreen(key.ClientRectangle)), key.Name));
                         Harness.Click(keyboard, "btnF5");
                         Harness.Click(keyboard, "btnCR");
                         Harness.Click(keyboard, "btnEnter");
