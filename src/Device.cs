@@ -174,12 +174,16 @@ namespace FreeWedge
                     Port.Write("C\r"); // Get Parameters
                     string param = ReadAllLines();
 
-                    // Repeats the request until a non-empty reply arrives, with no retry limit.
-                    while (param == "")
+                    // Repeats the request at most twice while no reply arrives. A reader that never
+                    // answers leaves param empty, and the Remove below then throws out of the
+                    // constructor, so the connect fails instead of hanging.
+                    int tries = 0;
+                    while (param == "" && tries < 2)
                     {
                         //It should have a configuration
                         Port.Write("C\r"); // Get Parameters
                         param = ReadAllLines();
+                        tries++;
                     }
                     param = param.Replace("OK", "");
                     // The reply is reused as the outgoing parameter string, with its first
@@ -206,7 +210,8 @@ namespace FreeWedge
                     string newString = param.Remove(1,2).Insert(1, Convert.ToInt32(strLow, 2).ToString("X"));
 
                     // Index 2 below is bit 0x20. Each field is read from the unmodified param and
-                    // patched into newString at the same offset.
+                    // patched into newString at the same offset. Clearing the bit can leave this
+                    // byte below 0x10, so it is written back with "X2" to keep two hex digits.
                     string strHigh = param.Substring(15, 2);
                     strHigh = HexStringToBinary(strHigh);
 
@@ -214,7 +219,7 @@ namespace FreeWedge
                     strHigh = strHigh.Remove(2, 1).Insert(2, "0");
 
                     // convert back to hex ( in a string ) 
-                    newString = newString.Remove(15, 2).Insert(15, Convert.ToInt32(strHigh, 2).ToString("X"));
+                    newString = newString.Remove(15, 2).Insert(15, Convert.ToInt32(strHigh, 2).ToString("X2"));
 
                     // Index 1 is bit 0x40, so the patched byte is 0x40 or above and is written
                     // back as two hex digits. Example: "05" becomes "45".
@@ -374,11 +379,12 @@ namespace FreeWedge
             string finalBuffer = "";
             bool dataRead = false;
             int itt = 0;
-            // Polls without sleeping. It stops at the first empty read after data has arrived, or
-            // returns "" after about 300 empty reads. A reply with a pause in the middle can come
-            // back cut short.
+            // Polls every 10 ms. It stops at the first empty read after data has arrived, or
+            // returns "" after about 300 empty reads, that is 3 seconds. A reply with a longer
+            // pause in the middle can come back cut short.
             while (((buffer = Port.ReadExisting()).Length != 0) || (!dataRead))
             {
+                Thread.Sleep(10);
 
                 if ((buffer.Length > 0) || (itt > 300))
                 {

@@ -533,6 +533,7 @@ namespace FreeWedge
 			this.btnDown.Name = "btnDown";
 			this.btnDown.Size = new System.Drawing.Size(34, 30);
 			this.btnDown.TabIndex = 37;
+			this.btnDown.Text = "v";
 			// 
 			// btnNumLock
 			// 

@@ -114,8 +114,9 @@ namespace FreeWedge
 		void FormKeyboard_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			formMain.Save();
-			// Cancelling the close keeps the form alive so it can be shown again; without it the
-			// form would be disposed.
+			// Cancelling a user's close keeps the form alive so it can be shown again. Any other
+			// close, such as the application exiting or Windows shutting down, goes ahead.
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			e.Cancel = true;
 			Hide();
 		}

@@ -668,7 +668,11 @@ namespace FreeWedge
                     Port.DataReceived += new SerialDataReceivedEventHandler(PortDataRecievedHandler);
                 }
                 catch (Exception)
-                { }
+                {
+                    // Identifying failed (on a first connect currentDevice is still null), so no
+                    // handler is attached: close the port and show the form as not connected.
+                    Disconnect();
+                }
                 
 			}
 			// throw exception if the comport is not accesible
@@ -894,7 +898,7 @@ namespace FreeWedge
                         serialPort.Close();
                         if (Connected)
                         {
-                            Disconnect();
+                            Invoke(new MethodInvoker(Disconnect));
                         }
                         ComPortFound(com, baud);
                     }
@@ -908,7 +912,7 @@ namespace FreeWedge
                             serialPort.Close();
                             if (Connected)
                             {
-                                Disconnect();
+                                Invoke(new MethodInvoker(Disconnect));
                             }
                             ComPortFound(com, baud);
                         }
@@ -1043,7 +1047,8 @@ namespace FreeWedge
                     bool comFound = false;
                     foreach (string item in ddlPortnames.Items)
                     {
-                        if (item.Contains(com))
+                        // Only the item of this very port: "COM1 | ..." and not "COM10 | ...".
+                        if (item.StartsWith(com + " |"))
                         {
                             ddlPortnames.SelectedIndex = index;
                             InitializePort();

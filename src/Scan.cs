@@ -237,10 +237,11 @@ namespace FreeWedge
 
                 }
 
-                // The end search starts at index 2 so the escape check can look two bytes back. A
-                // 16 3 pair preceded by a lone 16 is an escaped 16 followed by a data byte 3. With
+                // The end search starts two bytes after the start pair, so an end marker left over
+                // from an earlier frame is passed over and the escape check can look two bytes back.
+                // A 16 3 pair preceded by a lone 16 is an escaped 16 followed by a data byte 3. With
                 // 16 16 before it, the escape pair is complete and this is the real end.
-                for (int i = 2; i < buffer.Length - 1; i++)
+                for (int i = startPoint + 2; i < buffer.Length - 1; i++)
                 {
                     if ((buffer[i] == 16) && (buffer[i + 1] == 3)) // Found end
                     {
@@ -483,7 +484,7 @@ namespace FreeWedge
                     // Hex lengths are always even, so the 21 branch covers only 14 or 18
                     // characters. Example: eight data bytes give 16 characters, 14 after the drop,
                     // so command 21.
-                    Command = buffer[4];
+                    Command = buffer[indexCommand];
                     data = data.Remove(0, 2);
                     if (data.Length > 10 && Command == 80)
                     {

@@ -48,11 +48,11 @@ namespace FreeWedge
             originalMessage = scan.Data;
 
             // Only a repeat of the immediately preceding read is blocked, so the reads A, B, A all
-            // pass.
+            // pass. A command with no matching transponder type gives the balloon no title.
             if (previousData == scan.Data && formSettings.chkOnlyNewId.Checked)
             {
                 isAbleToScan = false;
-                ShowMessageBox(scan.Data, Constants.TransponderTypes.SingleOrDefault(type => type.Indication == scan.Command).Type, true);
+                ShowMessageBox(scan.Data, Constants.TransponderTypes.SingleOrDefault(type => type.Indication == scan.Command)?.Type, true);
             }
 
 
@@ -143,8 +143,8 @@ namespace FreeWedge
                 n.BalloonTipText = text;
                 n.Visible = true;
                 n.ShowBalloonTip(1);
-                // The icon is hidden after one second on a separate thread, so the caller does not
-                // wait.
+                // The icon is hidden and disposed after one second on a separate thread, so the
+                // caller does not wait.
                 Thread t = new Thread(delegate() { HideIcon(n); });
                 t.Start();
             }
@@ -153,6 +153,7 @@ namespace FreeWedge
         {
             Thread.Sleep(1000);
             n.Visible = false;
+            n.Dispose();
         }
         public void SendMessage()
         {

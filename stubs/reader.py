@@ -14,6 +14,7 @@ port is linked, "received HEX" for every chunk the program wrote, "parameters TE
 VL57 line.
 
 usage: reader.py FOLDER COMn [--baud 19200] [--name LID650] [--network] [--parameters HEX]
+                 [--no-parameters]
 """
 import argparse
 import os
@@ -119,7 +120,7 @@ class Reader:
             elif command.endswith("V"):
                 answered.add("V")
                 self.send(self.args.name.encode() + b"\r")
-            elif command.endswith("C") and "VL57" in self.args.name:
+            elif command.endswith("C") and "VL57" in self.args.name and not self.args.no_parameters:
                 answered.add("C")
                 self.send(self.parameters.encode() + b"\r")
 
@@ -157,6 +158,8 @@ def main():
     parser.add_argument("--network", action="store_true")
     parser.add_argument("--parameters", default="00112233445566FF05",
                         help="the 18 hex digits a VL57 reader reports after its command char")
+    parser.add_argument("--no-parameters", action="store_true",
+                        help="a VL57 reader that never answers the parameter request")
     Reader(parser.parse_args()).run()
 
 

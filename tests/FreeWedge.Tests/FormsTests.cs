@@ -90,6 +90,10 @@ namespace FreeWedge.Tests
                         Assert.True(keyboard.Visible);
                         keyboard.Close();
                     }
+                    // Only a user's close is cancelled; Windows shutting down closes a keyboard.
+                    FormClosingEventArgs shutdown = new FormClosingEventArgs(CloseReason.WindowsShutDown, false);
+                    typeof(Form).GetMethod("OnFormClosing", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Harness.Get<FormKeyboard>(form, "formKeyboardPrefix"), new object[] { shutdown });
+                    Assert.False(shutdown.Cancel);
                 }
                 finally
                 {

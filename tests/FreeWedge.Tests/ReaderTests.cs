@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -96,8 +97,16 @@ namespace FreeWedge.Tests
         {
             Harness.Clean();
             using (Reader reader = new Reader("COM3", "--name VL57-LID --parameters 00112233445566FF05"))
+            using (Reader low = new Reader("COM4", "--name VL57-LID --parameters 001122334455662005"))
+            using (new Reader("COM5", "--name VL57-LID --no-parameters"))
             {
                 FormMain form = Harness.Start();
+                // A reader that never answers the parameter request fails the first connect.
+                form.ddlPortnames.SelectedIndex = 2;
+                Harness.Click(form, "btnConnect");
+                Assert.Equal("Connect", Label(form, "btnConnect"));
+                Assert.True(form.ddlPortnames.Enabled && !FormMain.Port.IsOpen);
+
                 string before = Device.GetCurrentDateTime();
                 Connect(form);
                 string after = Device.GetCurrentDateTime();
@@ -106,6 +115,12 @@ namespace FreeWedge.Tests
                 Assert.Equal("c85112233445566DF45", parameters.Substring(0, 19));
                 string clock = parameters.Substring(19);
                 Assert.True(clock.Substring(2) == before.Substring(2) || clock.Substring(2) == after.Substring(2), clock);
+
+                // A byte below 0x10 after the rewrite keeps both hex digits.
+                Harness.Click(form, "btnConnect");
+                form.ddlPortnames.SelectedIndex = 1;
+                Harness.Click(form, "btnConnect");
+                Assert.StartsWith("c851122334455660045", low.Lines.Last(line => line.StartsWith("parameters ")).Substring(11));
                 Harness.Stop(form);
             }
         }
@@ -118,9 +133,16 @@ namespace FreeWedge.Tests
             using (new Reader("COM3", "--baud 57600"))
             {
                 FormMain form = Harness.Start();
+                // Connected at 19200, where the reader does not answer: the search disconnects,
+                // on the thread that owns the form.
+                Connect(form);
+                Thread relabelledOn = null;
+                Harness.Get<Control>(form, "btnConnect").TextChanged += delegate { relabelledOn = Thread.CurrentThread; };
                 dialogs.Answer = DialogResult.Yes;
                 Harness.Click(form, "btnSearch");
                 Assert.True(Harness.PumpUntil(() => form.txtBaudrate.Text == "57600"));
+                Assert.Equal("Connect", Label(form, "btnConnect"));
+                Assert.Same(Thread.CurrentThread, relabelledOn);
                 Assert.True(dialogs.Saw("ComPort COM3 with baudrate 57600"));
                 Assert.DoesNotContain(dialogs.Shown, message => message.Contains("baudrate 9600") || message.Contains("baudrate 19200"));
                 Assert.Equal("COM3 | Serial Port ", form.ddlPortnames.SelectedItem);
@@ -137,6 +159,7 @@ namespace FreeWedge.Tests
             using (Dialogs dialogs = new Dialogs())
             using (new Reader("COM3", "--name LID650"))
             {
+                File.WriteAllText(Path.Combine(Harness.Folder, "COM30"), "");
                 FormMain form = Harness.Start("-COM3");
                 Assert.Equal("COM3 | Serial Port ", form.ddlPortnames.SelectedItem);
                 Assert.Contains("LID650", Label(form, "lblConnectedDeviceName"));
@@ -194,7 +217,7 @@ namespace FreeWedge.Tests
                 Console.SetOut(played);
                 try
                 {
-                    foreach (string tag in new[] { "200A0B0C0D0E", "200A0B0C0D0E", "2001020304", "200A0B0C0D0E" })
+                    foreach (string tag in new[] { "200A0B0C0D0E", "200A0B0C0D0E", "2001020304", "200A0B0C0D0E", "33010203040506", "33010203040506" })
                     {
                         reader.Read(tag);
                         Harness.RaiseDataReceived();
@@ -204,8 +227,8 @@ namespace FreeWedge.Tests
                 {
                     Console.SetOut(console);
                 }
-                Assert.Equal(new[] { "0A0B0C0D0E", null, "\u0020\u0001\u0002\u0003\u0004", "0A0B0C0D0E" }, FormMain.messages);
-                Assert.Equal(new[] { "beep-07.mp3", "beep-03.mp3", "beep-07.mp3", "beep-07.mp3" },
+                Assert.Equal(new[] { "0A0B0C0D0E", null, "\u0020\u0001\u0002\u0003\u0004", "0A0B0C0D0E", "010203040506", null }, FormMain.messages);
+                Assert.Equal(new[] { "beep-07.mp3", "beep-03.mp3", "beep-07.mp3", "beep-07.mp3", "beep-07.mp3", "beep-03.mp3" },
                     played.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries).Select(line => line.Split(' ').Last()));
                 Harness.Stop(form);
             }

@@ -17,15 +17,17 @@ namespace FreeWedge.Tests
         }
 
         [Theory]
-        [InlineData("10 02 01 FF 20 0A 10 10 0B 0C 0D 10 03 00", "0A100B0C0D")]
-        [InlineData("10 02 01 FF 20 0A 0B 0C 0D 10 10 10 03 00", "0A0B0C0D10")]
-        [InlineData("10 02 01 FF 20 0A 10 10 03 0C 0D 10 03 00", "0A10030C0D")]
-        [InlineData("55 10 02 01 FF 20 0A 0B 0C 0D 0E 10 03 00 77", "0A0B0C0D0E")]
-        public void NetworkFramesUndoDleDoublingAndEndAtTheRealDleEtx(string frame, string id)
+        [InlineData("10 02 01 FF 20 0A 10 10 0B 0C 0D 10 03 00", "0A100B0C0D", 32)]
+        [InlineData("10 02 01 FF 20 0A 0B 0C 0D 10 10 10 03 00", "0A0B0C0D10", 32)]
+        [InlineData("10 02 01 FF 20 0A 10 10 03 0C 0D 10 03 00", "0A10030C0D", 32)]
+        [InlineData("55 10 02 01 FF 20 0A 0B 0C 0D 0E 10 03 00 77", "0A0B0C0D0E", 32)]
+        [InlineData("55 66 10 03 00 77 10 02 01 FF 20 0A 0B 0C 0D 0E 10 03 00", "0A0B0C0D0E", 32)]
+        [InlineData("10 02 10 10 FF 09 01 02 03 04 05 06 07 08 10 03 00", "010 030405060708", 9)]
+        public void NetworkFramesUndoDleDoublingAndEndAtTheRealDleEtx(string frame, string id, int command)
         {
             Scan scan = new Scan(Harness.Bytes(frame), Scan.Protocols.Network, null);
             Assert.Equal(id, scan.Data);
-            Assert.Equal(32, scan.Command);
+            Assert.Equal(command, scan.Command);
         }
 
         [Fact]
