@@ -30,33 +30,33 @@ namespace FreeWedge
         }
 
         /// <summary>
-        /// Gets or sets the peer from index.
+        /// Gets or sets the unit the frame comes from.
         /// </summary>
-        /// <value>The peer from index.</value>
+        /// <value>The sending unit.</value>
         public byte UnitFrom
         {
             get
             {
-                return peerFromIndex;
+                return unitFrom;
             }
             set
             {
-                peerFromIndex = value;
+                unitFrom = value;
             }
         }
         /// <summary>
-        /// Gets or sets the peer to index.
+        /// Gets or sets the unit the frame goes to.
         /// </summary>
-        /// <value>The peer to index.</value>
+        /// <value>The receiving unit.</value>
         public byte UnitTo
         {
             get
             {
-                return peerToIndex;
+                return unitTo;
             }
             set
             {
-                peerToIndex = value;
+                unitTo = value;
             }
         }
         /// <summary>
@@ -117,8 +117,8 @@ namespace FreeWedge
         }
 
         private String data;
-        private byte peerFromIndex;
-        private byte peerToIndex;
+        private byte unitFrom;
+        private byte unitTo;
         private byte command;
         private bool autoConvertToAscii;
         private Device device;
@@ -177,7 +177,7 @@ namespace FreeWedge
             {
                 byte[] bytetoconvert = { buffer[i] };
                 string character = System.Text.Encoding.ASCII.GetString(bytetoconvert);
-                if (character == "\r")
+                if (character == Constants.EndOfLine)
                 {
                     carriageReturn = true;
                     continue;
@@ -228,7 +228,7 @@ namespace FreeWedge
             {
                 for (int i = 0; i < buffer.Length - 1; i++)
                 {
-                    if ((buffer[i] == 16) && (buffer[i + 1] == 2))
+                    if ((buffer[i] == Constants.DLE) && (buffer[i + 1] == Constants.STX))
                     {
                         startPoint = i;
                         foundStart = true;
@@ -243,10 +243,10 @@ namespace FreeWedge
                 // 16 16 before it, the escape pair is complete and this is the real end.
                 for (int i = startPoint + 2; i < buffer.Length - 1; i++)
                 {
-                    if ((buffer[i] == 16) && (buffer[i + 1] == 3)) // Found end
+                    if ((buffer[i] == Constants.DLE) && (buffer[i + 1] == Constants.ETX)) // Found end
                     {
                         // Check if it's a DLE or not
-                        if ((buffer[i - 1] == 16) && (buffer[i - 2] != 16))
+                        if ((buffer[i - 1] == Constants.DLE) && (buffer[i - 2] != Constants.DLE))
                         {
                             continue;
                         }
@@ -269,7 +269,7 @@ namespace FreeWedge
 
             // Bytes before the start pair are dropped. The copy begins with DLE STX, so the unit
             // bytes sit at index 2 and 3.
-            byte[] newString = new byte[endPoint - startPoint];
+            byte[] frame = new byte[endPoint - startPoint];
             DataFromOtherBuffer = new System.Collections.Generic.List<byte>();
 
             // Removes STX and everything after ETX
@@ -279,7 +279,7 @@ namespace FreeWedge
                 {
                     if (i >= startPoint)
                     {
-                        newString[i - startPoint] = buffer[i];
+                        frame[i - startPoint] = buffer[i];
                     }
                 }
                 else
@@ -288,7 +288,7 @@ namespace FreeWedge
                 }
             }
 
-            buffer = newString; // Return with Start removed;
+            buffer = frame; // Return with Start removed;
 
             UnitFrom = buffer[indexUnitFrom];
             // A unit byte of 16 arrives doubled, so every later index shifts by one, and this must
@@ -313,7 +313,7 @@ namespace FreeWedge
         private void CheckMoveUp(byte value)
         {
             // If byte is a control character, move up array index
-            if (value == 16)
+            if (value == Constants.DLE)
             {
                 indexUnitFrom++;
                 indexUnitTo++;
@@ -413,12 +413,12 @@ namespace FreeWedge
                 }
                 else if (data.StartsWith("P1")) //full ascii
                 {
-                    Command = 128; //full ascii
+                    Command = Constants.PSK1; //full ascii
                     return data.Remove(0, 2); // Remove P1
                 }
                 else if (data.StartsWith("P2")) //half ascii
                 {
-                    Command = 64; // half ascii
+                    Command = Constants.PSK2; // half ascii
                     return data.Remove(0, 2); // Remove P2
                 }
                 else
@@ -442,14 +442,13 @@ namespace FreeWedge
             Command = 32; // SPACE
 
             string data = "";
-            int startPointData = indexData; 
             // Stops before the last three bytes of the frame, which are the DLE ETX pair and the
             // byte after it.
             int endPointData = endPoint - 3 - startPoint;
-            for (int i = startPointData; i < endPointData; i++)
+            for (int i = indexData; i < endPointData; i++)
             {
                 // A doubled 16 is read as a single 16 byte.
-                if (buffer[i] == 16) // Skip the DLE ( Control-P - data link escape )
+                if (buffer[i] == Constants.DLE) // Skip the DLE ( Control-P - data link escape )
                     ++i;
                 data += buffer[i].ToString("X2");
             } //Convert byte array to hex string
@@ -476,7 +475,7 @@ namespace FreeWedge
             else
             {
                 //Check transponder type
-                byte trueIndices = 0;
+                byte originalCommand = 0;
 
                 if (data.Length > 10)
                 {
@@ -492,13 +491,13 @@ namespace FreeWedge
                     }
                     else if (data.Length > 12 && data.Length < 20 && data.Length != 16)
                     {
-                        trueIndices = Command;
+                        originalCommand = Command;
                         Command = 21;
                     }
                     else if (data.Length > 20)
                     {
                         //Stacked symbology, like PDF417
-                        trueIndices = Command;
+                        originalCommand = Command;
                         Command = 23; // PDF417
                     }
                 }
@@ -509,14 +508,14 @@ namespace FreeWedge
                 // Either way the exception is swallowed and type stays "".
                 try
                 {
-                    type = Constants.TransponderTypes.SingleOrDefault(type1 => type1.Indication == Command).Type;
+                    type = Constants.TransponderTypes.SingleOrDefault(transponderType => transponderType.Indication == Command).Type;
                 }
                 catch (Exception)
                 {
 
                 }
 
-                if (Command == 9 || Command == 13 || (type.Contains("decimal") && !type.Contains("hexadecimal")))
+                if (Command == Constants.ISOAnimalDecimal || Command == Constants.ISOIndustrialDecimal || (type.Contains("decimal") && !type.Contains("hexadecimal")))
                 {
 
                     // These transponder types contain a checksum, discard it.
@@ -532,10 +531,10 @@ namespace FreeWedge
                     {
                         // Text decoding happens only when AutoConvertToAscii is false; when it is
                         // true the hex string is returned. The result starts with the saved
-                        // command byte as a character, or with a NUL character when trueIndices is
+                        // command byte as a character, or with a NUL character when originalCommand is
                         // still 0.
                         string update = "";
-                        byte[] cmdByte = { trueIndices };
+                        byte[] cmdByte = { originalCommand };
                         update += System.Text.Encoding.ASCII.GetString(cmdByte);
 
                         for (int index = 0; index < data.Length; index += 2)
