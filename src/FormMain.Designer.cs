@@ -207,7 +207,7 @@ namespace FreeWedge
             this.comboBoxSpecialDevice.Name = "comboBoxSpecialDevice";
             this.comboBoxSpecialDevice.Size = new System.Drawing.Size(84, 21);
             this.comboBoxSpecialDevice.TabIndex = 19;
-            this.comboBoxSpecialDevice.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.comboBoxSpecialDevice.SelectedIndexChanged += new System.EventHandler(this.comboBoxSpecialDevice_SelectedIndexChanged);
             // 
             // btnSearch
             // 

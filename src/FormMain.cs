@@ -141,7 +141,7 @@ namespace FreeWedge
         /// </summary>
         private void chkPrefix_CheckedChanged(object sender, EventArgs e)
         {
-            SaveSetting("PrefixOn", sender);
+            SaveSetting(Settings.PrefixOn, sender);
         }
 
         /// <summary>
@@ -149,7 +149,7 @@ namespace FreeWedge
         /// </summary>
         private void txtPrefix_TextChanged(object sender, EventArgs e)
         {
-            SaveSetting("Prefix", txtPrefix.Text);
+            SaveSetting(Settings.Prefix, txtPrefix.Text);
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace FreeWedge
         /// </summary>
         private void chkTranspondertype_CheckedChanged(object sender, EventArgs e)
         {
-            SaveSetting("TranspondertypeOn", sender);
+            SaveSetting(Settings.TranspondertypeOn, sender);
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace FreeWedge
         /// </summary>
         private void chkInterfix1_CheckedChanged(object sender, EventArgs e)
         {
-            SaveSetting("Interfix1On", sender);
+            SaveSetting(Settings.Interfix1On, sender);
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace FreeWedge
         /// </summary>
         private void txtInterfix1_TextChanged(object sender, EventArgs e)
         {
-            SaveSetting("Interfix1", txtInterfix1.Text);
+            SaveSetting(Settings.Interfix1, txtInterfix1.Text);
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace FreeWedge
         /// </summary>
         private void chkInterfix2_CheckedChanged(object sender, EventArgs e)
         {
-            SaveSetting("Interfix2On", sender);
+            SaveSetting(Settings.Interfix2On, sender);
         }
 
         /// <summary>
@@ -189,7 +189,7 @@ namespace FreeWedge
         /// </summary>
         private void txtInterfix2_TextChanged(object sender, EventArgs e)
         {
-            SaveSetting("Interfix2", txtInterfix2.Text);
+            SaveSetting(Settings.Interfix2, txtInterfix2.Text);
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace FreeWedge
         /// </summary>
         private void chkDateTime_CheckedChanged(object sender, EventArgs e)
         {
-            SaveSetting("DateTimeOn", sender);
+            SaveSetting(Settings.DateTimeOn, sender);
         }
 
         /// <summary>
@@ -205,7 +205,7 @@ namespace FreeWedge
         /// </summary>
         private void chkSuffix_CheckedChanged(object sender, EventArgs e)
         {
-            SaveSetting("SuffixOn", sender);
+            SaveSetting(Settings.SuffixOn, sender);
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace FreeWedge
         /// </summary>
         private void txtSuffix_TextChanged(object sender, EventArgs e)
         {
-            SaveSetting("Suffix", txtSuffix.Text);
+            SaveSetting(Settings.Suffix, txtSuffix.Text);
         }
 
         /// <summary>
@@ -221,7 +221,7 @@ namespace FreeWedge
         /// </summary>
         private void chkOnlyNewId_CheckedChanged(object sender, EventArgs e)
         {
-            SaveSetting("OnlyNewIdOn", sender);
+            SaveSetting(Settings.OnlyNewIdOn, sender);
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace FreeWedge
         /// </summary>
         private void chkAcousticFeedback_CheckedChanged(object sender, EventArgs e)
         {
-            SaveSetting("AcousticFeedbackOn", sender);
+            SaveSetting(Settings.AcousticFeedbackOn, sender);
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace FreeWedge
         /// </summary>
         private void chkOnlyNewId_CheckedChanged_1(object sender, EventArgs e)
         {
-            SaveSetting("OnlyNewIdOn", sender);
+            SaveSetting(Settings.OnlyNewIdOn, sender);
         }
 
         /// <summary>
@@ -245,7 +245,7 @@ namespace FreeWedge
         /// </summary>
         private void chkAcousticFeedback_CheckedChanged_1(object sender, EventArgs e)
         {
-            SaveSetting("AcousticFeedbackOn", sender);
+            SaveSetting(Settings.AcousticFeedbackOn, sender);
         }
 
         /// <summary>
@@ -253,7 +253,7 @@ namespace FreeWedge
         /// </summary>
         private void chkPopupBox_CheckedChanged(object sender, EventArgs e)
         {
-            SaveSetting("PopupBoxOn", sender);
+            SaveSetting(Settings.PopupBoxOn, sender);
         }
         #endregion
 
@@ -284,7 +284,7 @@ namespace FreeWedge
         /// </summary>
         private void txtBaudrate_TextChanged(object sender, EventArgs e)
         {
-            settings.SaveSetting("Baudrate", txtBaudrate.Text);
+            settings.SaveSetting(Settings.Baudrate, txtBaudrate.Text);
         }
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace FreeWedge
         /// <summary>
         /// Code that runs when the user changes its comport
         /// </summary>
-        private void snames_SelectedIndexChanged(object sender, EventArgs e)
+        private void ddlPortnames_SelectedIndexChanged(object sender, EventArgs e)
         {
             Disconnect();
         }
@@ -407,13 +407,13 @@ namespace FreeWedge
 
             }
             // check if the buffer is ascii and if the text contains a carriage return, when both are true we have asci code.
-            else if (currentDevice.IsAscii && bufferText.Contains("\r") && bufferList[0] != 16 && bufferList[1] != 32)
+            else if (currentDevice.IsAscii && bufferText.Contains(Constants.EndOfLine) && bufferList[0] != Constants.DLE && bufferList[1] != 32)
             {
                 foundwedgecode = new Scan(bufferList.ToArray(), Scan.Protocols.Ascii, currentDevice);
                 // The bytes Scan did not consume become the new buffer. The text is reset to empty
                 // even if those bytes contain text.
                 bufferList = foundwedgecode.DataFromOtherBuffer;
-                Send sendFoundWedgecode = new Send(this, foundwedgecode);
+                new Send(this, foundwedgecode);
                 bufferText = "";
             }
             else // normal code
@@ -426,7 +426,7 @@ namespace FreeWedge
                 if (i > 3 && bufferList.Count > 4)
                 {
                     // Good will be if and only if the end is correct the beginning still has to be checked
-                    if (bufferList[i - 1] == 3 && bufferList[i - 2] == 16)
+                    if (bufferList[i - 1] == Constants.ETX && bufferList[i - 2] == Constants.DLE)
                     // Very much important to discover end on the right place. Because we started with i at 3 we now know the if there is
                     // a start or end on 2 places back( [i-2] and [I-3] ). Just checking these will fail if there is 100% overlap in the bytes.
                     // In that case the first checked character would be at [i-4] Otherwise the wedgecode would not be recognized!
@@ -436,7 +436,7 @@ namespace FreeWedge
                         // 16, 16, 3 does not, because there the 16 before the 3 pairs with the 16
                         // before it. Only [i-3] and [i-4] are looked at, so longer runs of 16 are
                         // judged by those two bytes alone.
-                        if ((bufferList[i - 3] != 16) || (bufferList[i - 3] == 16 && bufferList[i - 4] == 16))
+                        if ((bufferList[i - 3] != Constants.DLE) || (bufferList[i - 3] == Constants.DLE && bufferList[i - 4] == Constants.DLE))
                         // Checking for the overlap described above. If no overlap this will be false and the if will be true.
                         {
                             //The only way to get beyond this point is finding a true wedgecode!!
@@ -622,9 +622,8 @@ namespace FreeWedge
                     Thread.Sleep(sleeptime);
                                         
                     string buffer = System.Convert.ToString((char)26) + "1";
-                    foreach (int a in buffer)
+                    foreach (char c in buffer)
                     {
-                        char c = (char)a;
                         Port.Write(new char[] { c }, 0, 1);
                         Thread.Sleep(sleeptime);
                     }
@@ -642,7 +641,7 @@ namespace FreeWedge
                 {
 
                     // save the comport in the database
-                    SaveSetting("Comport", ddlPortnames.SelectedItem.ToString());
+                    SaveSetting(Settings.Comport, ddlPortnames.SelectedItem.ToString());
                     ddlPortnames.Enabled = false;
                     comboBoxSpecialDevice.Enabled = false;
                     txtBaudrate.Enabled = false;
@@ -904,7 +903,7 @@ namespace FreeWedge
                     }
                     else
                     {
-                        serialPort.Write("V\r");
+                        serialPort.Write(Constants.CommandAsciiVersion);
                         Constants.StartReadDelay();
                         string inputdata = serialPort.ReadExisting();
                         if (inputdata != "")
@@ -1013,24 +1012,24 @@ namespace FreeWedge
                     // This matches on a substring and the first item containing the name wins.
                     if (item.Contains(com))
                     {
-                        MethodInvoker methodInvokerDelegate2 = delegate()
+                        MethodInvoker selectPortDelegate = delegate()
                         {
                             ddlPortnames.SelectedIndex = index;
-                            SaveSetting("Comport", ddlPortnames.SelectedItem.ToString());
+                            SaveSetting(Settings.Comport, ddlPortnames.SelectedItem.ToString());
                         };
                         // Invoke runs the delegate on the UI thread and waits for it, so index
                         // still holds the matched value.
-                        Invoke(methodInvokerDelegate2);
+                        Invoke(selectPortDelegate);
                         break;
                     }
                     index++;
                 }
-                MethodInvoker methodInvokerDelegate = delegate()
+                MethodInvoker setBaudrateDelegate = delegate()
                 {
                     txtBaudrate.Text = baud.ToString();
-                    SaveSetting("Baudrate", txtBaudrate.Text);
+                    SaveSetting(Settings.Baudrate, txtBaudrate.Text);
                 };
-                Invoke(methodInvokerDelegate);
+                Invoke(setBaudrateDelegate);
             }
         }
         public void LoadArgs(string[] args)
@@ -1085,10 +1084,10 @@ namespace FreeWedge
             InitializePortList();
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxSpecialDevice_SelectedIndexChanged(object sender, EventArgs e)
         {
             // SelectedItem is non-null whenever the index has just changed to an item.
-            SaveSetting("SpecialDevice", comboBoxSpecialDevice.SelectedItem.ToString());
+            SaveSetting(Settings.SpecialDevice, comboBoxSpecialDevice.SelectedItem.ToString());
 
         }      
     }
