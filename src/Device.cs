@@ -158,7 +158,7 @@ namespace FreeWedge
         {
             //Writes a "V" to get the device name
             Port.DtrEnable = true; // Set hard interrupt for reading wegde
-            Port.Write("V\r");
+            Port.Write(Constants.CommandAsciiVersion);
             Thread.Sleep(100); //wait for response
             string name = ReadAllLines();
             if (name != "")
@@ -240,9 +240,9 @@ namespace FreeWedge
                     newString = newString + GetCurrentDateTime() + "\r"; //Append date/time
                     Port.Write(newString); //Write new parameters
                     // One reply is read before the wait and one after it, and neither is checked.
-                    string ok = ReadAllLines();
+                    ReadAllLines();
                     Thread.Sleep(100); //wait for response
-                    ok = ReadAllLines(); //Should receive an OK
+                    ReadAllLines(); //Should receive an OK
                 }
             }
             else
@@ -312,8 +312,8 @@ namespace FreeWedge
             int hours = time.Hour;
             string leapyear = "";
             leapyear += ToBinary(time.Year % 4, 2);
-            int daysNormal = time.Day / 10;
-            leapyear += ToBinary(daysNormal, 2);
+            int dayTens = time.Day / 10;
+            leapyear += ToBinary(dayTens, 2);
             leapyear += ToBinary(time.Day % 10, 4);
             // Each four-bit half becomes one hex digit, so the pair is always two characters.
             // Example: year divisible by 4 and day 25 give "00" "10" "0101", that is "25".
@@ -323,10 +323,10 @@ namespace FreeWedge
             string month = "";
             // DayOfWeek counts from Sunday as 0, so a Friday gives "101".
             month += ToBinary((int)time.DayOfWeek, 3);
-            int monthNormal = time.Month / 10;
+            int monthTens = time.Month / 10;
             // Month / 10 is 0 or 1 and is appended as its decimal digit, which serves as a single
             // bit.
-            month += monthNormal;
+            month += monthTens;
             month += ToBinary(time.Month % 10, 4);
             byte1 = Convert.ToByte(month.Substring(0, 4), 2);
             byte2 = Convert.ToByte(month.Substring(4, 4), 2);

@@ -36,14 +36,14 @@ namespace FreeWedge
         bool isAbleToScan;
 
 
-        public Send(FormMain formSettings1, Scan scan)
+        public Send(FormMain form, Scan scan)
         {
             isAbleToScan = true;
             // A null form keeps the form stored by an earlier call, so the first instance must
             // receive a real form.
-            if (formSettings1 != null)
+            if (form != null)
             {
-                formSettings = formSettings1;
+                formSettings = form;
             }
             originalMessage = scan.Data;
 

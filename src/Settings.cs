@@ -91,7 +91,6 @@ namespace FreeWedge
 
             try
             {
-                DataTable settings = dataSet.Settings;
                 // This throws if the table has no row, which jumps to the outer catch. Fields
                 // already filled in before a failure keep their values.
                 DataRow row = dataSet.Settings.Rows[0];
@@ -181,7 +180,6 @@ namespace FreeWedge
         /// </summary>
         public void SaveSetting(string column, string value)
         {
-            DataTable settings = dataSet.Settings;
             DataRow row;
 
             try

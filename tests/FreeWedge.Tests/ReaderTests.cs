@@ -10,7 +10,7 @@ using Xunit;
 namespace FreeWedge.Tests
 {
     /// <summary>
-    /// The jobs that talk to a reader: connect, identify, search, command line and tag reads.
+    /// Tests that talk to a reader: connect, identify, search, command line and tag reads.
     /// </summary>
     public class ReaderTests
     {
